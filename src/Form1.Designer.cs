@@ -27,17 +27,17 @@ namespace Cerchen_v_2
         private System.ComponentModel.IContainer components;
 
         private System.Windows.Forms.TabPage googlePage = new System.Windows.Forms.TabPage();
-        private System.Windows.Forms.WebBrowser webbrowswer1 = new System.Windows.Forms.WebBrowser();
+        private System.Windows.Forms.WebBrowser webBrowser1 = new System.Windows.Forms.WebBrowser();
         private System.Windows.Forms.TabPage yahooPage = new System.Windows.Forms.TabPage();
-        private System.Windows.Forms.WebBrowser webbrowswer2 = new System.Windows.Forms.WebBrowser();
+        private System.Windows.Forms.WebBrowser webBrowser2 = new System.Windows.Forms.WebBrowser();
         private System.Windows.Forms.TabPage bingPage = new System.Windows.Forms.TabPage();
-        private System.Windows.Forms.WebBrowser webbrowswer3 = new System.Windows.Forms.WebBrowser();
+        private System.Windows.Forms.WebBrowser webBrowser3 = new System.Windows.Forms.WebBrowser();
         private System.Windows.Forms.TabPage arxivPage = new System.Windows.Forms.TabPage();
-        private System.Windows.Forms.WebBrowser webbrowswer4 = new System.Windows.Forms.WebBrowser();
+        private System.Windows.Forms.WebBrowser webBrowser4 = new System.Windows.Forms.WebBrowser();
         private System.Windows.Forms.TabPage scholargooglePage = new System.Windows.Forms.TabPage();
-        private System.Windows.Forms.WebBrowser webbrowswer5 = new System.Windows.Forms.WebBrowser();
+        private System.Windows.Forms.WebBrowser webBrowser5 = new System.Windows.Forms.WebBrowser();
         private System.Windows.Forms.TabPage dyradPage = new System.Windows.Forms.TabPage();
-        private System.Windows.Forms.WebBrowser webbrowswer6 = new System.Windows.Forms.WebBrowser();
+        private System.Windows.Forms.WebBrowser webBrowser6 = new System.Windows.Forms.WebBrowser();
 
         // NOTE: The following procedure is required by the Windows Form Designer
         // It can be modified using the Windows Form Designer.  

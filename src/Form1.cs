@@ -26,12 +26,12 @@ namespace Cerchen_v_2
             // query value. For example, "a&b" becomes "a%26b". The same escaped string goes to
             // every engine.
             string query = Uri.EscapeDataString(TextBox1.Text);
-            webbrowswer1.Navigate("https://www.google.com/search?q=" + query);
-            webbrowswer2.Navigate("https://search.yahoo.com/search?p=" + query);
-            webbrowswer3.Navigate("https://www.bing.com/search?q=" + query);
-            webbrowswer4.Navigate("https://arxiv.org/search/?query=" + query + "&searchtype=all&source=header");
-            webbrowswer5.Navigate("https://scholar.google.com/scholar?q=" + query);
-            webbrowswer6.Navigate("https://datadryad.org/search?utf8=%E2%9C%93&q=" + query);
+            webBrowser1.Navigate("https://www.google.com/search?q=" + query);
+            webBrowser2.Navigate("https://search.yahoo.com/search?p=" + query);
+            webBrowser3.Navigate("https://www.bing.com/search?q=" + query);
+            webBrowser4.Navigate("https://arxiv.org/search/?query=" + query + "&searchtype=all&source=header");
+            webBrowser5.Navigate("https://scholar.google.com/scholar?q=" + query);
+            webBrowser6.Navigate("https://datadryad.org/search?utf8=%E2%9C%93&q=" + query);
         }
 
         /// <summary>
@@ -42,33 +42,33 @@ namespace Cerchen_v_2
         {
             googlePage.Text = "Google";
             TabControl1.TabPages.Add(googlePage);
-            webbrowswer1.Dock = DockStyle.Fill;
-            googlePage.Controls.Add(webbrowswer1);
+            webBrowser1.Dock = DockStyle.Fill;
+            googlePage.Controls.Add(webBrowser1);
 
             yahooPage.Text = "Yahoo";
             TabControl1.TabPages.Add(yahooPage);
-            webbrowswer2.Dock = DockStyle.Fill;
-            yahooPage.Controls.Add(webbrowswer2);
+            webBrowser2.Dock = DockStyle.Fill;
+            yahooPage.Controls.Add(webBrowser2);
 
             bingPage.Text = "Bing";
             TabControl1.TabPages.Add(bingPage);
-            webbrowswer3.Dock = DockStyle.Fill;
-            bingPage.Controls.Add(webbrowswer3);
+            webBrowser3.Dock = DockStyle.Fill;
+            bingPage.Controls.Add(webBrowser3);
 
             arxivPage.Text = "Arxiv";
             TabControl1.TabPages.Add(arxivPage);
-            webbrowswer4.Dock = DockStyle.Fill;
-            arxivPage.Controls.Add(webbrowswer4);
+            webBrowser4.Dock = DockStyle.Fill;
+            arxivPage.Controls.Add(webBrowser4);
 
             scholargooglePage.Text = "Scholar Google";
             TabControl1.TabPages.Add(scholargooglePage);
-            webbrowswer5.Dock = DockStyle.Fill;
-            scholargooglePage.Controls.Add(webbrowswer5);
+            webBrowser5.Dock = DockStyle.Fill;
+            scholargooglePage.Controls.Add(webBrowser5);
 
             dyradPage.Text = "Dyrad";
             TabControl1.TabPages.Add(dyradPage);
-            webbrowswer6.Dock = DockStyle.Fill;
-            dyradPage.Controls.Add(webbrowswer6);
+            webBrowser6.Dock = DockStyle.Fill;
+            dyradPage.Controls.Add(webBrowser6);
         }
 
         private void Form1_Resize(object sender, EventArgs e)
@@ -78,12 +78,12 @@ namespace Cerchen_v_2
             // Size is the outer window size, borders included. For example, at 816x489 the tab
             // area is 801x384, placed at (5,40).
             TabControl1.SetBounds(5, 40, width - 15, height - 105);
-            webbrowswer1.SetBounds(5, 40, width - 15, height - 105);
-            webbrowswer2.SetBounds(5, 40, width - 15, height - 105);
-            webbrowswer3.SetBounds(5, 40, width - 15, height - 105);
-            webbrowswer4.SetBounds(5, 40, width - 15, height - 105);
-            webbrowswer5.SetBounds(5, 40, width - 15, height - 105);
-            webbrowswer6.SetBounds(5, 40, width - 15, height - 105);
+            webBrowser1.SetBounds(5, 40, width - 15, height - 105);
+            webBrowser2.SetBounds(5, 40, width - 15, height - 105);
+            webBrowser3.SetBounds(5, 40, width - 15, height - 105);
+            webBrowser4.SetBounds(5, 40, width - 15, height - 105);
+            webBrowser5.SetBounds(5, 40, width - 15, height - 105);
+            webBrowser6.SetBounds(5, 40, width - 15, height - 105);
             // At width 800: the box is 632 wide, Search starts at 640 and About at 720, and both
             // buttons are 64 wide.
             TextBox1.SetBounds(5, 5, (int)Math.Round(0.79 * width), 20);
